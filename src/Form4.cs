@@ -7,12 +7,9 @@ namespace WindowsFormsApplication1
 {
     public partial class Form4 : Form
     {
-        Form1 form1;
-
         public Form4(Form1 form1)
         {
             InitializeComponent();
-            this.form1 = form1;
         }
 
         // The invoices that button7 archived into table faktor.
