@@ -181,6 +181,8 @@ namespace Tests
         public void Print_OnTheChosenPrinter_EndsInTheCodesOwnMessage_OrOpensThePreview()
         {
             Form1 form = App.Start();
+            // The page draws the logo without a check: with no logo chosen, a blank one stands in.
+            Assert.NotNull(form.pictureBox1.Image);
             Button print = App.Get<Button>(form, "button1");
             App.CloseDialogs(() => print.PerformClick());
             Assert.Equal(form.printerscomboBox1.Text, form.printDocument1.PrinterSettings.PrinterName);
