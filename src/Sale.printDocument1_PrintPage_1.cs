@@ -144,6 +144,8 @@ namespace WindowsFormsApplication1
             RectangleF item4s = new RectangleF(item4sLeft, contentTop+ pagePart/2, item4sWidth, item4sWidth);
             // pictureBox1 must hold an image at print time; it is drawn without a check.
             e.Graphics.DrawImage(pictureBox1.Image, item4s);
+            // The cursor moves below row 1, so a page with no later section puts its footer there.
+            contentTop = seper1Bottom;
 
             // seperator2
             
@@ -345,7 +347,8 @@ namespace WindowsFormsApplication1
                 // string, counts as filled.
                 if ((label_weight_row1.Text != "0")|| (label_weight_row2.Text != "0")|| (label_weight_row3.Text != "0")|| (label_weight_row4.Text != "0")|| (label_weight_row5.Text != "0"))
                 {
-                    contentTop = seper2Bottom;
+                    // The table starts under the weight block when that block is printed too.
+                    contentTop = seper2Bottom + (checkBox1.Checked ? headerHeight : 0);
                     contentHeight = headerHeight; 
                     // Column widths from the left are 2, 20, 14, 14, 30, 13 and 5 percent, which
                     // end at 98%. The first 2% is only a margin cell that stays empty. The order
