@@ -784,7 +784,8 @@ namespace WindowsFormsApplication1
             // never set, so the document always has one page.
             contentTop = contentTop + contentHeight;
             e.Graphics.DrawLine(pen, 2 * pagePartX, contentTop, pageWidth - 2 * pagePartX, contentTop);
-
+            pen.Dispose();
+            format.Dispose();
         }
     }
     }
