@@ -277,6 +277,7 @@ namespace WindowsFormsApplication1
 
         private void button7_Click(object sender, EventArgs e)
         {
+            SQLiteConnection dbConnection = null;
             try
             {
                 // role starts as a single space and is replaced by the weight label text when
@@ -397,7 +398,7 @@ namespace WindowsFormsApplication1
 
 
 
-                SQLiteConnection dbConnection = (new SQLiteConnection("Data Source=anbar10.sqlite3;Version=3;"));
+                dbConnection = (new SQLiteConnection("Data Source=anbar10.sqlite3;Version=3;"));
 
                 dbConnection.Open();
 
@@ -443,6 +444,7 @@ namespace WindowsFormsApplication1
             catch
             {
                 listBox1.Items.Add(" خطا در بایگانی کردن");
+                dbConnection?.Close();
  
 
 
@@ -725,9 +727,11 @@ namespace WindowsFormsApplication1
            
 
 
+                SQLiteConnection dbConnection = null;
+                SQLiteDataReader dr = null;
                 try
             {
-                SQLiteConnection dbConnection = (new SQLiteConnection("Data Source=anbar10.sqlite3;Version=3;"));
+                dbConnection = (new SQLiteConnection("Data Source=anbar10.sqlite3;Version=3;"));
                 dbConnection.Open();
 
                 // Lookup is by product code in column kala1; every matching row overwrites the
@@ -735,7 +739,7 @@ namespace WindowsFormsApplication1
                 SQLiteCommand dtb = new SQLiteCommand("select * from kala where kala1 = @kala1", dbConnection);
                 dtb.Parameters.AddWithValue("@kala1", kala1_row1.Text);
 
-                SQLiteDataReader dr = dtb.ExecuteReader();
+                dr = dtb.ExecuteReader();
 
                 while (dr.Read())
                 {
@@ -762,6 +766,8 @@ namespace WindowsFormsApplication1
             catch
             {
                 listBox1.Items.Add("  خطا در جستجوی کالا");
+                dr?.Close();
+                dbConnection?.Close();
 
             }
 
@@ -777,9 +783,11 @@ namespace WindowsFormsApplication1
 
 
 
+                SQLiteConnection dbConnection = null;
+                SQLiteDataReader dr = null;
                 try
                 {
-                    SQLiteConnection dbConnection = (new SQLiteConnection("Data Source=anbar10.sqlite3;Version=3;"));
+                    dbConnection = (new SQLiteConnection("Data Source=anbar10.sqlite3;Version=3;"));
                     dbConnection.Open();
 
                     // Same lookup as row 1 but filling row 2; each row has its own copy of this
@@ -787,7 +795,7 @@ namespace WindowsFormsApplication1
                     SQLiteCommand dtb = new SQLiteCommand("select * from kala where kala1 = @kala1", dbConnection);
                     dtb.Parameters.AddWithValue("@kala1", kala1_row2.Text);
 
-                    SQLiteDataReader dr = dtb.ExecuteReader();
+                    dr = dtb.ExecuteReader();
 
                     while (dr.Read())
                     {
@@ -811,6 +819,8 @@ namespace WindowsFormsApplication1
                 catch
                 {
                     listBox1.Items.Add("  خطا در جستجوی کالا");
+                    dr?.Close();
+                    dbConnection?.Close();
 
                 }
 

@@ -18,16 +18,17 @@ namespace WindowsFormsApplication1
             if (e.KeyCode == Keys.Enter)
             {
                 listBox1.Items.Add("جستجو در کالاها برای کد کالای" + kala1_row3.Text);
+                SQLiteConnection m_dbConnection = null;
+                SQLiteDataReader reader = null;
                 try
                 {
-                    SQLiteConnection m_dbConnection;
                     m_dbConnection = new SQLiteConnection("Data Source=anbar10.sqlite3;Version=3;");
                     m_dbConnection.Open();
                     var sql = "select * from kala where kala1 = @kala1";
                     SQLiteCommand m_comm = new SQLiteCommand(sql, m_dbConnection);
                     // The code is bound as a parameter, so its text is never spliced into the SQL.
                     m_comm.Parameters.AddWithValue("@kala1", kala1_row3.Text);
-                    SQLiteDataReader reader = m_comm.ExecuteReader();
+                    reader = m_comm.ExecuteReader();
                 
                     // Every matching row overwrites the fields, so if several items share a code,
                     // the last one read wins. b becomes true if at least one row matched.
@@ -61,6 +62,8 @@ namespace WindowsFormsApplication1
                     // Any failure in opening, querying or reading ends up here. Nothing is shown
                     // to the operator except this log line.
                     listBox1.Items.Add("  خطا در جستجوی کالا");
+                    reader?.Close();
+                    m_dbConnection?.Close();
                 }
 
 
@@ -77,9 +80,10 @@ namespace WindowsFormsApplication1
             if (e.KeyCode == Keys.Enter)
             {
                 listBox1.Items.Add("جستجو در کالاها برای کد کالای" + kala1_row4.Text);
+                SQLiteConnection m_dbConnection = null;
+                SQLiteDataReader reader = null;
                 try
                 {
-                    SQLiteConnection m_dbConnection;
                     m_dbConnection = new SQLiteConnection("Data Source=anbar10.sqlite3;Version=3;");
 
                     m_dbConnection.Open();
@@ -90,7 +94,7 @@ namespace WindowsFormsApplication1
 
                     SQLiteCommand m_comm = new SQLiteCommand(sql, m_dbConnection);
                     m_comm.Parameters.AddWithValue("@kala1", kala1_row4.Text);
-                    SQLiteDataReader reader = m_comm.ExecuteReader();
+                    reader = m_comm.ExecuteReader();
                    
 
                     while (reader.Read())
@@ -120,6 +124,8 @@ namespace WindowsFormsApplication1
                 catch
                 {
                     listBox1.Items.Add("  خطا در جستجوی کالا");
+                    reader?.Close();
+                    m_dbConnection?.Close();
                 }
             }
         }
@@ -130,9 +136,10 @@ namespace WindowsFormsApplication1
             if (e.KeyCode == Keys.Enter)
             {
                 listBox1.Items.Add("جستجو در کالاها برای کد کالای" + kala1_row5.Text);
+                SQLiteConnection m_dbConnection = null;
+                SQLiteDataReader reader = null;
                 try
                 {
-                    SQLiteConnection m_dbConnection;
                     m_dbConnection = new SQLiteConnection("Data Source=anbar10.sqlite3;Version=3;");
 
                     m_dbConnection.Open();
@@ -143,7 +150,7 @@ namespace WindowsFormsApplication1
 
                     SQLiteCommand m_comm = new SQLiteCommand(sql, m_dbConnection);
                     m_comm.Parameters.AddWithValue("@kala1", kala1_row5.Text);
-                    SQLiteDataReader reader = m_comm.ExecuteReader();
+                    reader = m_comm.ExecuteReader();
                    
 
                     while (reader.Read())
@@ -169,6 +176,8 @@ namespace WindowsFormsApplication1
                 catch
                 {
                     listBox1.Items.Add("  خطا در جستجوی کالا");
+                    reader?.Close();
+                    m_dbConnection?.Close();
                 }
             }
         }
