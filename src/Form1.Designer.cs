@@ -597,7 +597,7 @@ namespace WindowsFormsApplication1
             this.label_weight_row2.TabIndex = 17;
             this.label_weight_row2.Text = "0";
             this.label_weight_row2.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            this.label_weight_row2.DoubleClick += new System.EventHandler(this.label_weight_row2_DoubleClick_1);
+            this.label_weight_row2.DoubleClick += new System.EventHandler(this.label_weight_row2_DoubleClick);
             this.label_weight_row2.TextChanged += new System.EventHandler(this.label_weight_row_TextChanged);
             // 
             // button_row2

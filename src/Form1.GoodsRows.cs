@@ -11,43 +11,42 @@ namespace WindowsFormsApplication1
 
         private void kala1_row3_KeyDown(object sender, KeyEventArgs e)
         {
-            Boolean b = false;
+            Boolean found = false;
 
             // Only Enter starts a lookup, so typing the code does not query the database on every
             // key.
             if (e.KeyCode == Keys.Enter)
             {
                 listBox1.Items.Add("جستجو در کالاها برای کد کالای" + kala1_row3.Text);
-                SQLiteConnection m_dbConnection = null;
+                SQLiteConnection dbConnection = null;
                 SQLiteDataReader reader = null;
                 try
                 {
-                    m_dbConnection = new SQLiteConnection("Data Source=anbar10.sqlite3;Version=3;");
-                    m_dbConnection.Open();
-                    var sql = "select * from kala where kala1 = @kala1";
-                    SQLiteCommand m_comm = new SQLiteCommand(sql, m_dbConnection);
+                    dbConnection = new SQLiteConnection("Data Source=anbar10.sqlite3;Version=3;");
+                    dbConnection.Open();
+                    SQLiteCommand command = new SQLiteCommand("select * from kala where kala1 = @kala1", dbConnection);
                     // The code is bound as a parameter, so its text is never spliced into the SQL.
-                    m_comm.Parameters.AddWithValue("@kala1", kala1_row3.Text);
-                    reader = m_comm.ExecuteReader();
+                    command.Parameters.AddWithValue("@kala1", kala1_row3.Text);
+                    reader = command.ExecuteReader();
                 
                     // Every matching row overwrites the fields, so if several items share a code,
-                    // the last one read wins. b becomes true if at least one row matched.
+                    // the last one read wins. found becomes true if at least one row matched.
                     while (reader.Read())
                     {
                         // Setting kala2 (the unit price) fires its TextChanged handler, which
                         // recomputes the row amount from the weight already recorded.
                         kala0_row3.Text = reader["kala0"].ToString();
                         kala2_row3.Text = reader["kala2"].ToString();
-                        b = true;
+                        found = true;
                         listBox1.Items.Add("  پیدا شد");
                     }
 
                     reader.Close();
-                    m_dbConnection.Close();
+                    dbConnection.Close();
                     listBox1.Items.Add("  پایان جستجو");
                     // When nothing matches, the row fields keep their previous contents and focus
                     // stays in the code box.
-                    if (b)
+                    if (found)
                     {
                         // Four TABs move focus past the row's filled fields, so the operator can
                         // carry on with the keyboard. This happens only after a successful lookup.
@@ -63,7 +62,7 @@ namespace WindowsFormsApplication1
                     // to the operator except this log line.
                     listBox1.Items.Add("  خطا در جستجوی کالا");
                     reader?.Close();
-                    m_dbConnection?.Close();
+                    dbConnection?.Close();
                 }
 
 
@@ -76,41 +75,37 @@ namespace WindowsFormsApplication1
 
         private void kala1_row4_KeyDown(object sender, KeyEventArgs e)
         {
-            Boolean b = false;
+            Boolean found = false;
             if (e.KeyCode == Keys.Enter)
             {
                 listBox1.Items.Add("جستجو در کالاها برای کد کالای" + kala1_row4.Text);
-                SQLiteConnection m_dbConnection = null;
+                SQLiteConnection dbConnection = null;
                 SQLiteDataReader reader = null;
                 try
                 {
-                    m_dbConnection = new SQLiteConnection("Data Source=anbar10.sqlite3;Version=3;");
+                    dbConnection = new SQLiteConnection("Data Source=anbar10.sqlite3;Version=3;");
 
-                    m_dbConnection.Open();
+                    dbConnection.Open();
 
-                    var sql = "select * from kala where kala1 = @kala1";
-
-
-
-                    SQLiteCommand m_comm = new SQLiteCommand(sql, m_dbConnection);
-                    m_comm.Parameters.AddWithValue("@kala1", kala1_row4.Text);
-                    reader = m_comm.ExecuteReader();
+                    SQLiteCommand command = new SQLiteCommand("select * from kala where kala1 = @kala1", dbConnection);
+                    command.Parameters.AddWithValue("@kala1", kala1_row4.Text);
+                    reader = command.ExecuteReader();
                    
 
                     while (reader.Read())
                     {
                         kala0_row4.Text = reader["kala0"].ToString();
                         kala2_row4.Text = reader["kala2"].ToString();
-                        b = true;
+                        found = true;
                         listBox1.Items.Add("  پیدا شد");
                     }
 
                     reader.Close();
-                    m_dbConnection.Close();
+                    dbConnection.Close();
                     listBox1.Items.Add("  پایان جستجو");
 
 
-                    if (b)
+                    if (found)
                     {
                         SendKeys.Send("{TAB}");
                         SendKeys.Send("{TAB}");
@@ -125,46 +120,42 @@ namespace WindowsFormsApplication1
                 {
                     listBox1.Items.Add("  خطا در جستجوی کالا");
                     reader?.Close();
-                    m_dbConnection?.Close();
+                    dbConnection?.Close();
                 }
             }
         }
 
         private void kala1_row5_KeyDown(object sender, KeyEventArgs e)
         {
-            Boolean b = false;
+            Boolean found = false;
             if (e.KeyCode == Keys.Enter)
             {
                 listBox1.Items.Add("جستجو در کالاها برای کد کالای" + kala1_row5.Text);
-                SQLiteConnection m_dbConnection = null;
+                SQLiteConnection dbConnection = null;
                 SQLiteDataReader reader = null;
                 try
                 {
-                    m_dbConnection = new SQLiteConnection("Data Source=anbar10.sqlite3;Version=3;");
+                    dbConnection = new SQLiteConnection("Data Source=anbar10.sqlite3;Version=3;");
 
-                    m_dbConnection.Open();
+                    dbConnection.Open();
 
-                    var sql = "select * from kala where kala1 = @kala1";
-
-
-
-                    SQLiteCommand m_comm = new SQLiteCommand(sql, m_dbConnection);
-                    m_comm.Parameters.AddWithValue("@kala1", kala1_row5.Text);
-                    reader = m_comm.ExecuteReader();
+                    SQLiteCommand command = new SQLiteCommand("select * from kala where kala1 = @kala1", dbConnection);
+                    command.Parameters.AddWithValue("@kala1", kala1_row5.Text);
+                    reader = command.ExecuteReader();
                    
 
                     while (reader.Read())
                     {
                         kala0_row5.Text = reader["kala0"].ToString();
                         kala2_row5.Text = reader["kala2"].ToString();
-                        b = true;
+                        found = true;
                         listBox1.Items.Add("  پیدا شد");
                     }
                     reader.Close();
-                    m_dbConnection.Close();
+                    dbConnection.Close();
 
                     listBox1.Items.Add("  پایان جستجو");
-                    if (b)
+                    if (found)
                     {
                         SendKeys.Send("{TAB}");
                         SendKeys.Send("{TAB}");
@@ -177,7 +168,7 @@ namespace WindowsFormsApplication1
                 {
                     listBox1.Items.Add("  خطا در جستجوی کالا");
                     reader?.Close();
-                    m_dbConnection?.Close();
+                    dbConnection?.Close();
                 }
             }
         }
@@ -198,7 +189,7 @@ namespace WindowsFormsApplication1
                 // a unit price of 1000 gives 2500.
                 Double weight = Convert.ToDouble(label_weight_row1.Text.Replace("/", mumeyyiz), CultureInfo.InvariantCulture);
                 Double fee = Convert.ToDouble(kala2_row1.Text, CultureInfo.InvariantCulture);
-                qiymet_row1.Text = ((weight * fee)).ToString().Replace(mumeyyiz, "/");
+                qiymet_row1.Text = (weight * fee).ToString().Replace(mumeyyiz, "/");
                 // The button is disabled only after a successful calculation, which freezes this
                 // row's weight against later scale changes. Double-clicking the row's weight label
                 // enables it again.
@@ -218,7 +209,7 @@ namespace WindowsFormsApplication1
             {
                 Double weight = Convert.ToDouble(label_weight_row2.Text.Replace("/", mumeyyiz), CultureInfo.InvariantCulture);
                 Double fee = Convert.ToDouble(kala2_row2.Text, CultureInfo.InvariantCulture);
-                qiymet_row2.Text = ((weight * fee)).ToString().Replace(mumeyyiz, "/");
+                qiymet_row2.Text = (weight * fee).ToString().Replace(mumeyyiz, "/");
                 button_row2.Enabled = false;
             }
             catch
@@ -235,7 +226,7 @@ namespace WindowsFormsApplication1
             {
                 Double weight = Convert.ToDouble(label_weight_row3.Text.Replace("/", mumeyyiz), CultureInfo.InvariantCulture);
                 Double fee = Convert.ToDouble(kala2_row3.Text, CultureInfo.InvariantCulture);
-                qiymet_row3.Text = ((weight * fee)).ToString().Replace(mumeyyiz, "/");
+                qiymet_row3.Text = (weight * fee).ToString().Replace(mumeyyiz, "/");
                 button_row3.Enabled = false;
             }
             catch
@@ -252,7 +243,7 @@ namespace WindowsFormsApplication1
             {
                 Double weight = Convert.ToDouble(label_weight_row4.Text.Replace("/", mumeyyiz), CultureInfo.InvariantCulture);
                 Double fee = Convert.ToDouble(kala2_row4.Text, CultureInfo.InvariantCulture);
-                qiymet_row4.Text = ((weight * fee)).ToString().Replace(mumeyyiz, "/");
+                qiymet_row4.Text = (weight * fee).ToString().Replace(mumeyyiz, "/");
                 button_row4.Enabled = false;
             }
             catch
@@ -269,7 +260,7 @@ namespace WindowsFormsApplication1
             {
                 Double weight = Convert.ToDouble(label_weight_row5.Text.Replace("/", mumeyyiz), CultureInfo.InvariantCulture);
                 Double fee = Convert.ToDouble(kala2_row5.Text, CultureInfo.InvariantCulture);
-                qiymet_row5.Text = ((weight * fee)).ToString().Replace(mumeyyiz, "/");
+                qiymet_row5.Text = (weight * fee).ToString().Replace(mumeyyiz, "/");
                 button_row5.Enabled = false;
             }
             catch
@@ -291,7 +282,7 @@ namespace WindowsFormsApplication1
             button_row1.Enabled = true;
         }
 
-        private void label_weight_row2_DoubleClick_1(object sender, EventArgs e)
+        private void label_weight_row2_DoubleClick(object sender, EventArgs e)
         {
             button_row2.Enabled = true;
         }
@@ -399,7 +390,7 @@ namespace WindowsFormsApplication1
              try{
                     Double weight = Convert.ToDouble(label_weight_row1.Text.Replace("/", mumeyyiz), CultureInfo.InvariantCulture);
                      Double fee = Convert.ToDouble(kala2_row1.Text, CultureInfo.InvariantCulture);
-                     qiymet_row1.Text = ((weight * fee)).ToString().Replace(mumeyyiz, "/");
+                     qiymet_row1.Text = (weight * fee).ToString().Replace(mumeyyiz, "/");
                  }
                  catch
                  {
@@ -417,7 +408,7 @@ namespace WindowsFormsApplication1
                 {
                     Double weight = Convert.ToDouble(label_weight_row2.Text.Replace("/", mumeyyiz), CultureInfo.InvariantCulture);
                     Double fee = Convert.ToDouble(kala2_row2.Text, CultureInfo.InvariantCulture);
-                    qiymet_row2.Text = ((weight * fee)).ToString().Replace(mumeyyiz, "/");
+                    qiymet_row2.Text = (weight * fee).ToString().Replace(mumeyyiz, "/");
                 }
                 catch
                 {
@@ -433,7 +424,7 @@ namespace WindowsFormsApplication1
                 {
                     Double weight = Convert.ToDouble(label_weight_row3.Text.Replace("/", mumeyyiz), CultureInfo.InvariantCulture);
                     Double fee = Convert.ToDouble(kala2_row3.Text, CultureInfo.InvariantCulture);
-                    qiymet_row3.Text = ((weight * fee)).ToString().Replace(mumeyyiz, "/");
+                    qiymet_row3.Text = (weight * fee).ToString().Replace(mumeyyiz, "/");
                 }
                 catch
                 {
@@ -448,7 +439,7 @@ namespace WindowsFormsApplication1
                 {
                     Double weight = Convert.ToDouble(label_weight_row4.Text.Replace("/", mumeyyiz), CultureInfo.InvariantCulture);
                     Double fee = Convert.ToDouble(kala2_row4.Text, CultureInfo.InvariantCulture);
-                    qiymet_row4.Text = ((weight * fee)).ToString().Replace(mumeyyiz, "/");
+                    qiymet_row4.Text = (weight * fee).ToString().Replace(mumeyyiz, "/");
                 }
                 catch
                 {
@@ -463,7 +454,7 @@ namespace WindowsFormsApplication1
                 {
                     Double weight = Convert.ToDouble(label_weight_row5.Text.Replace("/", mumeyyiz), CultureInfo.InvariantCulture);
                     Double fee = Convert.ToDouble(kala2_row5.Text, CultureInfo.InvariantCulture);
-                    qiymet_row5.Text = ((weight * fee)).ToString().Replace(mumeyyiz, "/");
+                    qiymet_row5.Text = (weight * fee).ToString().Replace(mumeyyiz, "/");
                 }
                 catch
                 {
@@ -513,14 +504,14 @@ namespace WindowsFormsApplication1
         {
             try
             {
-                Double s = Convert.ToDouble(label_weight_row1.Text.Replace("/", mumeyyiz), CultureInfo.InvariantCulture)
+                Double totalWeight = Convert.ToDouble(label_weight_row1.Text.Replace("/", mumeyyiz), CultureInfo.InvariantCulture)
                     + Convert.ToDouble(label_weight_row2.Text.Replace("/", mumeyyiz), CultureInfo.InvariantCulture)
                     + Convert.ToDouble(label_weight_row3.Text.Replace("/", mumeyyiz), CultureInfo.InvariantCulture)
                     + Convert.ToDouble(label_weight_row4.Text.Replace("/", mumeyyiz), CultureInfo.InvariantCulture)
                     + Convert.ToDouble(label_weight_row5.Text.Replace("/", mumeyyiz), CultureInfo.InvariantCulture)
                     ;
                 // The sum goes back to "/" as its decimal mark to match the other weight labels.
-                label_weight_total.Text = s.ToString().Replace(mumeyyiz, "/");
+                label_weight_total.Text = totalWeight.ToString().Replace(mumeyyiz, "/");
             }
             catch
             {

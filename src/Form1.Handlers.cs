@@ -118,7 +118,7 @@ namespace WindowsFormsApplication1
                     listBox1.Items.Add("پایگاه داده موجود است ");
                     listBox1.SelectedIndex = listBox1.Items.Count - 1;
 
-                    SQLiteConnection dbConnection = (new SQLiteConnection("Data Source=anbar10.sqlite3;Version=3;"));
+                    SQLiteConnection dbConnection = new SQLiteConnection("Data Source=anbar10.sqlite3;Version=3;");
 
                     dbConnection.Open();
                     listBox1.Items.Add("برنامه به پایگاه داده متصل شد");
@@ -398,7 +398,7 @@ namespace WindowsFormsApplication1
 
 
 
-                dbConnection = (new SQLiteConnection("Data Source=anbar10.sqlite3;Version=3;"));
+                dbConnection = new SQLiteConnection("Data Source=anbar10.sqlite3;Version=3;");
 
                 dbConnection.Open();
 
@@ -417,21 +417,21 @@ namespace WindowsFormsApplication1
                     label_weight_row5.Text, qiymet_row5.Text, kala0_row5.Text, kala1_row5.Text, kala2_row5.Text, "reserved", "reserved", "reserved", "reserved", "reserved"
                 };
 
-                SQLiteCommand dtb = new SQLiteCommand();
-                dtb.Connection = dbConnection;
+                SQLiteCommand command = new SQLiteCommand();
+                command.Connection = dbConnection;
                 string valueNames = "";
                 // Parameters are built by index so the values are bound rather than pasted into
                 // the SQL; only the fixed names @faktor0 to @faktor69 are concatenated.
                 for (int i = 0; i < values.Length; i++)
                 {
                     valueNames += (i == 0 ? "" : ", ") + "@faktor" + i;
-                    dtb.Parameters.AddWithValue("@faktor" + i, values[i]);
+                    command.Parameters.AddWithValue("@faktor" + i, values[i]);
                 }
                 // Column faktorN receives parameter @faktorN, which holds values[N]; the array
                 // must hold exactly seventy entries or the insert fails on a count mismatch and
                 // the catch only logs the error.
-                dtb.CommandText = "insert into faktor (faktor0,faktor1,faktor2,faktor3,faktor4,faktor5,faktor6,faktor7,faktor8,faktor9,faktor10,faktor11,faktor12,faktor13,faktor14,faktor15,faktor16,faktor17,faktor18,faktor19,faktor20,faktor21,faktor22,faktor23,faktor24,faktor25,faktor26,faktor27,faktor28,faktor29,faktor30,faktor31,faktor32,faktor33,faktor34,faktor35,faktor36,faktor37,faktor38,faktor39,faktor40,faktor41,faktor42,faktor43,faktor44,faktor45,faktor46,faktor47,faktor48,faktor49,faktor50,faktor51,faktor52,faktor53,faktor54,faktor55,faktor56,faktor57,faktor58,faktor59,faktor60,faktor61,faktor62,faktor63,faktor64,faktor65,faktor66,faktor67,faktor68,faktor69)  VALUES (" + valueNames + ")";
-                dtb.ExecuteNonQuery();
+                command.CommandText = "insert into faktor (faktor0,faktor1,faktor2,faktor3,faktor4,faktor5,faktor6,faktor7,faktor8,faktor9,faktor10,faktor11,faktor12,faktor13,faktor14,faktor15,faktor16,faktor17,faktor18,faktor19,faktor20,faktor21,faktor22,faktor23,faktor24,faktor25,faktor26,faktor27,faktor28,faktor29,faktor30,faktor31,faktor32,faktor33,faktor34,faktor35,faktor36,faktor37,faktor38,faktor39,faktor40,faktor41,faktor42,faktor43,faktor44,faktor45,faktor46,faktor47,faktor48,faktor49,faktor50,faktor51,faktor52,faktor53,faktor54,faktor55,faktor56,faktor57,faktor58,faktor59,faktor60,faktor61,faktor62,faktor63,faktor64,faktor65,faktor66,faktor67,faktor68,faktor69)  VALUES (" + valueNames + ")";
+                command.ExecuteNonQuery();
 
                 dbConnection.Close();
                 listBox1.Items.Add("  بایگانی شد");
@@ -719,7 +719,7 @@ namespace WindowsFormsApplication1
 
         private void kala1_row1_KeyDown(object sender, KeyEventArgs e)
         {
-            bool hide = false;
+            bool found = false;
             if (e.KeyCode == Keys.Enter)
             {
 
@@ -728,34 +728,34 @@ namespace WindowsFormsApplication1
 
 
                 SQLiteConnection dbConnection = null;
-                SQLiteDataReader dr = null;
+                SQLiteDataReader reader = null;
                 try
             {
-                dbConnection = (new SQLiteConnection("Data Source=anbar10.sqlite3;Version=3;"));
+                dbConnection = new SQLiteConnection("Data Source=anbar10.sqlite3;Version=3;");
                 dbConnection.Open();
 
                 // Lookup is by product code in column kala1; every matching row overwrites the
                 // fields, so with duplicate codes the last row read wins.
-                SQLiteCommand dtb = new SQLiteCommand("select * from kala where kala1 = @kala1", dbConnection);
-                dtb.Parameters.AddWithValue("@kala1", kala1_row1.Text);
+                SQLiteCommand command = new SQLiteCommand("select * from kala where kala1 = @kala1", dbConnection);
+                command.Parameters.AddWithValue("@kala1", kala1_row1.Text);
 
-                dr = dtb.ExecuteReader();
+                reader = command.ExecuteReader();
 
-                while (dr.Read())
+                while (reader.Read())
                 {
-                    kala0_row1.Text = dr["kala0"].ToString();
-                    kala2_row1.Text = dr["kala2"].ToString();
-                    hide = true;
+                    kala0_row1.Text = reader["kala0"].ToString();
+                    kala2_row1.Text = reader["kala2"].ToString();
+                    found = true;
                     listBox1.Items.Add("  پیدا شد");
 
                 }
-                dr.Close();
+                reader.Close();
                 dbConnection.Close();
                 listBox1.Items.Add("  پایان جستجو");
                 // Four tabs move the focus past the filled fields only when a product was found;
                 // SendKeys queues the keys to the focused control, so a focus change before they
                 // run sends them elsewhere.
-                if (hide == true)
+                if (found == true)
                 { 
                     SendKeys.Send("{TAB}");
                     SendKeys.Send("{TAB}");
@@ -766,7 +766,7 @@ namespace WindowsFormsApplication1
             catch
             {
                 listBox1.Items.Add("  خطا در جستجوی کالا");
-                dr?.Close();
+                reader?.Close();
                 dbConnection?.Close();
 
             }
@@ -775,7 +775,7 @@ namespace WindowsFormsApplication1
         }
         private void kala1_row2_KeyDown(object sender, KeyEventArgs e)
         {
-            bool hide = false;
+            bool found = false;
             if (e.KeyCode == Keys.Enter)
             {
 
@@ -784,31 +784,31 @@ namespace WindowsFormsApplication1
 
 
                 SQLiteConnection dbConnection = null;
-                SQLiteDataReader dr = null;
+                SQLiteDataReader reader = null;
                 try
                 {
-                    dbConnection = (new SQLiteConnection("Data Source=anbar10.sqlite3;Version=3;"));
+                    dbConnection = new SQLiteConnection("Data Source=anbar10.sqlite3;Version=3;");
                     dbConnection.Open();
 
                     // Same lookup as row 1 but filling row 2; each row has its own copy of this
                     // handler.
-                    SQLiteCommand dtb = new SQLiteCommand("select * from kala where kala1 = @kala1", dbConnection);
-                    dtb.Parameters.AddWithValue("@kala1", kala1_row2.Text);
+                    SQLiteCommand command = new SQLiteCommand("select * from kala where kala1 = @kala1", dbConnection);
+                    command.Parameters.AddWithValue("@kala1", kala1_row2.Text);
 
-                    dr = dtb.ExecuteReader();
+                    reader = command.ExecuteReader();
 
-                    while (dr.Read())
+                    while (reader.Read())
                     {
-                        kala0_row2.Text = dr["kala0"].ToString();
-                        kala2_row2.Text = dr["kala2"].ToString();
-                        hide = true;
+                        kala0_row2.Text = reader["kala0"].ToString();
+                        kala2_row2.Text = reader["kala2"].ToString();
+                        found = true;
                         listBox1.Items.Add("  پیدا شد");
 
                     }
-                    dr.Close();
+                    reader.Close();
                     dbConnection.Close();
                     listBox1.Items.Add("  پایان جستجو");
-                    if (hide == true)
+                    if (found == true)
                     {
                         SendKeys.Send("{TAB}");
                         SendKeys.Send("{TAB}");
@@ -819,7 +819,7 @@ namespace WindowsFormsApplication1
                 catch
                 {
                     listBox1.Items.Add("  خطا در جستجوی کالا");
-                    dr?.Close();
+                    reader?.Close();
                     dbConnection?.Close();
 
                 }

@@ -27,7 +27,7 @@ namespace WindowsFormsApplication1
         {
             try
             {
-                SQLiteConnection dbConnection = (new SQLiteConnection("Data Source=anbar10.sqlite3;Version=3;"));
+                SQLiteConnection dbConnection = new SQLiteConnection("Data Source=anbar10.sqlite3;Version=3;");
                 dbConnection.Open();
                 SQLiteDataAdapter da = new SQLiteDataAdapter("select * from moshtari", dbConnection);
                 DataTable dt = new DataTable();
@@ -47,14 +47,14 @@ namespace WindowsFormsApplication1
         {
             try
             {
-                SQLiteConnection dbConnection = (new SQLiteConnection("Data Source=anbar10.sqlite3;Version=3;"));
+                SQLiteConnection dbConnection = new SQLiteConnection("Data Source=anbar10.sqlite3;Version=3;");
                 dbConnection.Open();
-                SQLiteCommand dtb = new SQLiteCommand("insert into moshtari (moshtari0, moshtari1, moshtari2, moshtari3, moshtari4, moshtari5, moshtari6, moshtari7, moshtari8, moshtari9, moshtari10) values (@moshtari0, @moshtari1, @moshtari2, @moshtari3, @moshtari4, @moshtari5, @moshtari6, @moshtari7, @moshtari8, @moshtari9, @moshtari10)", dbConnection);
+                SQLiteCommand command = new SQLiteCommand("insert into moshtari (moshtari0, moshtari1, moshtari2, moshtari3, moshtari4, moshtari5, moshtari6, moshtari7, moshtari8, moshtari9, moshtari10) values (@moshtari0, @moshtari1, @moshtari2, @moshtari3, @moshtari4, @moshtari5, @moshtari6, @moshtari7, @moshtari8, @moshtari9, @moshtari10)", dbConnection);
                 for (int i = 0; i < mushtari.Length; i++)
                 {
-                    dtb.Parameters.AddWithValue("@moshtari" + i, mushtari[i].Text);
+                    command.Parameters.AddWithValue("@moshtari" + i, mushtari[i].Text);
                 }
-                dtb.ExecuteNonQuery();
+                command.ExecuteNonQuery();
                 dbConnection.Close();
             }
             catch

@@ -25,7 +25,7 @@ namespace WindowsFormsApplication1
         {
             try
             {
-                SQLiteConnection dbConnection = (new SQLiteConnection("Data Source=anbar10.sqlite3;Version=3;"));
+                SQLiteConnection dbConnection = new SQLiteConnection("Data Source=anbar10.sqlite3;Version=3;");
                 dbConnection.Open();
                 SQLiteDataAdapter da = new SQLiteDataAdapter("select kala0, kala1, kala2 from kala", dbConnection);
                 DataTable dt = new DataTable();
@@ -44,13 +44,13 @@ namespace WindowsFormsApplication1
         {
             try
             {
-                SQLiteConnection dbConnection = (new SQLiteConnection("Data Source=anbar10.sqlite3;Version=3;"));
+                SQLiteConnection dbConnection = new SQLiteConnection("Data Source=anbar10.sqlite3;Version=3;");
                 dbConnection.Open();
-                SQLiteCommand dtb = new SQLiteCommand("insert into kala (kala0, kala1, kala2) values (@kala0, @kala1, @kala2)", dbConnection);
-                dtb.Parameters.AddWithValue("@kala0", textBox0.Text);
-                dtb.Parameters.AddWithValue("@kala1", textBox1.Text);
-                dtb.Parameters.AddWithValue("@kala2", textBox2.Text);
-                dtb.ExecuteNonQuery();
+                SQLiteCommand command = new SQLiteCommand("insert into kala (kala0, kala1, kala2) values (@kala0, @kala1, @kala2)", dbConnection);
+                command.Parameters.AddWithValue("@kala0", textBox0.Text);
+                command.Parameters.AddWithValue("@kala1", textBox1.Text);
+                command.Parameters.AddWithValue("@kala2", textBox2.Text);
+                command.ExecuteNonQuery();
                 dbConnection.Close();
             }
             catch

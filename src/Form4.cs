@@ -17,7 +17,7 @@ namespace WindowsFormsApplication1
         {
             try
             {
-                SQLiteConnection dbConnection = (new SQLiteConnection("Data Source=anbar10.sqlite3;Version=3;"));
+                SQLiteConnection dbConnection = new SQLiteConnection("Data Source=anbar10.sqlite3;Version=3;");
                 dbConnection.Open();
                 SQLiteDataAdapter da = new SQLiteDataAdapter("select * from faktor", dbConnection);
                 DataTable dt = new DataTable();
