@@ -171,23 +171,23 @@ namespace WindowsFormsApplication1
 			int gy2 = (month > 2) ? (year + 1) : year;
 			// Days counted from a fixed epoch; gy2 moves the leap-day terms forward a year once
 			// the date is past February, so 29 February is counted only for dates after it.
-			int days = 355666 + (365 * year) + ((int)((gy2 + 3) / 4)) - ((int)((gy2 + 99) / 100)) + ((int)((gy2 + 399) / 400)) + day + g_d_m[month - 1];
+			int days = 355666 + (365 * year) + ((gy2 + 3) / 4) - ((gy2 + 99) / 100) + ((gy2 + 399) / 400) + day + g_d_m[month - 1];
 			// 12053 days make one 33-year cycle and 1461 days make one 4-year block; each division
 			// carries whole cycles into the year before the remainder is narrowed.
-			int jy = -1595 + (33 * ((int)(days / 12053)));
+			int jy = -1595 + (33 * (days / 12053));
 			days %= 12053;
-			jy += 4 * ((int)(days / 1461));
+			jy += 4 * (days / 1461);
 			days %= 1461;
 			// After the 4-year block, a remainder over 365 passes the block's first year, which is
 			// one day longer; subtracting 1 before dividing by 365 absorbs that day.
 			if (days > 365)
 			{
-				jy += (int)((days - 1) / 365);
+				jy += (days - 1) / 365;
 				days = (days - 1) % 365;
 			}
 			// The first six months have 31 days (6 × 31 = 186) and the rest have 30, so
 			// day-of-year 186 gives month 7, day 1, and day-of-year 0 gives 1/1.
-			int jm = (days < 186) ? 1 + (int)(days / 31) : 7 + (int)((days - 186) / 30);
+			int jm = (days < 186) ? 1 + (days / 31) : 7 + ((days - 186) / 30);
 			int jd = 1 + ((days < 186) ? (days % 31) : ((days - 186) % 30));
 			// Month and day are not zero-padded, so the result reads like "1402/7/1" and not
 			// "1402/07/01".
@@ -311,16 +311,18 @@ namespace WindowsFormsApplication1
 			// Bytes 1 to 8 of the report are read one per char as ASCII weight text, and byte 0 is
 			// skipped; data must hold at least 9 bytes or this throws. The raw text is logged in
 			// listBox2 before it is parsed.
-			string m1 = "" + ((char)args.data[1]) + ((char)args.data[2]) + ((char)args.data[3]) + ((char)args.data[4]) + ((char)args.data[5]) + ((char)args.data[6]) + ((char)args.data[7]) + ((char)args.data[8]) + ""; listBox2.Items.Add(m1); listBox2.SelectedIndex = listBox2.Items.Count - 1;
+			string weightText = "" + ((char)args.data[1]) + ((char)args.data[2]) + ((char)args.data[3]) + ((char)args.data[4]) + ((char)args.data[5]) + ((char)args.data[6]) + ((char)args.data[7]) + ((char)args.data[8]);
+			listBox2.Items.Add(weightText);
+			listBox2.SelectedIndex = listBox2.Items.Count - 1;
 			// The device sends '.' as its decimal point; it is swapped for the current culture's
 			// separator so that Convert.ToDecimal, which parses with the current culture, reads
 			// it.
-			m1 = m1.Replace(".", System.Threading.Thread.CurrentThread.CurrentCulture.NumberFormat.NumberDecimalSeparator);
+			weightText = weightText.Replace(".", System.Threading.Thread.CurrentThread.CurrentCulture.NumberFormat.NumberDecimalSeparator);
 			try
 			{
 				// The parsed value is shown with '.' turned into '/', as the Persian decimal mark.
 				// Text that will not parse shows "نامعلوم" and is not shown as a number.
-				label_weight.Text = Convert.ToDecimal(m1).ToString().Replace(".", "/");
+				label_weight.Text = Convert.ToDecimal(weightText).ToString().Replace(".", "/");
 			}
 			catch
 			{
